@@ -624,7 +624,7 @@ namespace soldeLix.GarneZo {
             inValue.AuthenticationData = AuthenticationData;
             inValue.ImageInfo = ImageInfo;
             inValue.ImageStream = ImageStream;
-            soldeLix.GarneZo.UploadImageResponse retVal = ((soldeLix.GarneZo.ICobraMobileCRMService)(this)).UploadImage(inValue);
+            ((soldeLix.GarneZo.ICobraMobileCRMService)(this)).UploadImage(inValue);
         }
         
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Advanced)]
